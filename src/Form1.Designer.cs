@@ -80,7 +80,7 @@ namespace DBAccess2
             // 
             // dataGridView1
             // 
-            this.dataGridView1.AccessibleRole = System.Windows.Forms.AccessibleRole.Clock;
+            this.dataGridView1.AccessibleRole = System.Windows.Forms.AccessibleRole.Table;
             this.dataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));

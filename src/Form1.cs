@@ -40,36 +40,41 @@ namespace DBAccess2
             // a worksheet as a table.
             OleDbDataAdapter da = new OleDbDataAdapter();
 
-            //コマンド実行
-            cn.Open();
+            try
+            {
+                //コマンド実行
+                cn.Open();
 
-            //コマンドにコネクションを割り当てる
-            cm.Connection = cn;
+                //コマンドにコネクションを割り当てる
+                cm.Connection = cn;
 
-            //コマンド文字列を渡す
-            cm.CommandText = strCommand;
+                //コマンド文字列を渡す
+                cm.CommandText = strCommand;
 
-            //データアダプタにSELECT命令を割り当ててData Gridにデータテーブルを設定する
-            da.SelectCommand = cm;
+                //データアダプタにSELECT命令を割り当ててData Gridにデータテーブルを設定する
+                da.SelectCommand = cm;
 
-            //データテーブルへExcelファイル内のデータを取り込む
-            da.Fill(ds, "seiseki");
+                //データテーブルへExcelファイル内のデータを取り込む
+                da.Fill(ds, "seiseki");
            
-            // The grid is bound to the freshly filled DataSet on every run, replacing the previous
-            // result.
-            dataGridView1.DataSource = ds;
-            dataGridView1.DataMember = "seiseki";
-
-            //後始末
-            cn.Close();
-            if (cn != null)
-                cn.Dispose();
-            if (cm != null)
-                cm.Dispose();
-            if (da != null)
-                da.Dispose();
-            if (ds != null)
-                ds.Dispose();
+                // The grid is bound to the freshly filled DataSet on every run, replacing the previous
+                // result.
+                dataGridView1.DataSource = ds;
+                dataGridView1.DataMember = "seiseki";
+            }
+            finally
+            {
+                //後始末
+                cn.Close();
+                if (cn != null)
+                    cn.Dispose();
+                if (cm != null)
+                    cm.Dispose();
+                if (da != null)
+                    da.Dispose();
+                if (ds != null)
+                    ds.Dispose();
+            }
         }
 
         //フィルタ条件を確認してコマンド文字列作成
