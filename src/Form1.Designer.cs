@@ -30,8 +30,8 @@ namespace DBAccess2
         private System.Windows.Forms.ToolStripMenuItem uRToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem uRToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem 所有ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem 丸ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem バツToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 最大ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem r1ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem r2ToolStripMenuItem;
@@ -66,8 +66,8 @@ namespace DBAccess2
             this.uRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.uRToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.所有ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.丸ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.バツToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.最大ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.r1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.r2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -313,31 +313,31 @@ namespace DBAccess2
             // 所有ToolStripMenuItem
             // 
             this.所有ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem2,
-            this.toolStripMenuItem3});
+            this.丸ToolStripMenuItem,
+            this.バツToolStripMenuItem});
             this.所有ToolStripMenuItem.Name = "所有ToolStripMenuItem";
             this.所有ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.所有ToolStripMenuItem.Text = "所有";
             // 
-            // toolStripMenuItem2
+            // 丸ToolStripMenuItem
             // 
-            this.toolStripMenuItem2.Checked = true;
-            this.toolStripMenuItem2.CheckOnClick = true;
-            this.toolStripMenuItem2.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(88, 22);
-            this.toolStripMenuItem2.Text = "○";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.丸ToolStripMenuItem.Checked = true;
+            this.丸ToolStripMenuItem.CheckOnClick = true;
+            this.丸ToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.丸ToolStripMenuItem.Name = "丸ToolStripMenuItem";
+            this.丸ToolStripMenuItem.Size = new System.Drawing.Size(88, 22);
+            this.丸ToolStripMenuItem.Text = "○";
+            this.丸ToolStripMenuItem.Click += new System.EventHandler(this.丸ToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem3
+            // バツToolStripMenuItem
             // 
-            this.toolStripMenuItem3.Checked = true;
-            this.toolStripMenuItem3.CheckOnClick = true;
-            this.toolStripMenuItem3.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(88, 22);
-            this.toolStripMenuItem3.Text = "×";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.バツToolStripMenuItem.Checked = true;
+            this.バツToolStripMenuItem.CheckOnClick = true;
+            this.バツToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.バツToolStripMenuItem.Name = "バツToolStripMenuItem";
+            this.バツToolStripMenuItem.Size = new System.Drawing.Size(88, 22);
+            this.バツToolStripMenuItem.Text = "×";
+            this.バツToolStripMenuItem.Click += new System.EventHandler(this.バツToolStripMenuItem_Click);
             // 
             // 最大ToolStripMenuItem
             // 

@@ -357,9 +357,9 @@ namespace DBAccess2
             fnPerformCommand();
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void 丸ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (toolStripMenuItem2.Checked == false)
+            if (丸ToolStripMenuItem.Checked == false)
             {
                 // Ownership marks ○ and × use slots 30 and 31. Unchecking both leaves only rows
                 // whose mark is neither.
@@ -374,9 +374,9 @@ namespace DBAccess2
             fnPerformCommand();
         }
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void バツToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (toolStripMenuItem3.Checked == false)
+            if (バツToolStripMenuItem.Checked == false)
             {
                 strCondition[31] = " NOT 所有記録='×'";
             }

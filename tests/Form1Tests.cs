@@ -65,10 +65,10 @@ namespace DBAccess2.Tests
         [Fact]
         public void OwnershipFirstConditionNeedNotBeSlot10()
         {
-            Click("所有ToolStripMenuItem", "toolStripMenuItem2");
+            Click("所有ToolStripMenuItem", "丸ToolStripMenuItem");
             Assert.Equal(new[] { "×", "×", "×", "×" }, Column("所有記録"));
 
-            Click("所有ToolStripMenuItem", "toolStripMenuItem3");
+            Click("所有ToolStripMenuItem", "バツToolStripMenuItem");
             Assert.Empty(Column("所有記録"));
         }
 
