@@ -22,13 +22,13 @@ namespace DBAccess2
         private System.Windows.Forms.ToolStripMenuItem 闇ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem レア度ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem nToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem nPlusToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem rToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem rToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem rPlusToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sRToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem sRToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem sRPlusToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem uRToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem uRToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem uRPlusToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 所有ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 丸ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem バツToolStripMenuItem;
@@ -58,13 +58,13 @@ namespace DBAccess2
             this.闇ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.レア度ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.nToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.nPlusToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.rToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.rPlusToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sRToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.sRPlusToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.uRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.uRToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.uRPlusToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.所有ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.丸ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.バツToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -219,13 +219,13 @@ namespace DBAccess2
             // 
             this.レア度ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.nToolStripMenuItem,
-            this.nToolStripMenuItem1,
+            this.nPlusToolStripMenuItem,
             this.rToolStripMenuItem,
-            this.rToolStripMenuItem1,
+            this.rPlusToolStripMenuItem,
             this.sRToolStripMenuItem,
-            this.sRToolStripMenuItem1,
+            this.sRPlusToolStripMenuItem,
             this.uRToolStripMenuItem,
-            this.uRToolStripMenuItem1});
+            this.uRPlusToolStripMenuItem});
             this.レア度ToolStripMenuItem.Name = "レア度ToolStripMenuItem";
             this.レア度ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.レア度ToolStripMenuItem.Text = "レア度";
@@ -240,15 +240,15 @@ namespace DBAccess2
             this.nToolStripMenuItem.Text = "N";
             this.nToolStripMenuItem.Click += new System.EventHandler(this.nToolStripMenuItem_Click);
             // 
-            // nToolStripMenuItem1
+            // nPlusToolStripMenuItem
             // 
-            this.nToolStripMenuItem1.Checked = true;
-            this.nToolStripMenuItem1.CheckOnClick = true;
-            this.nToolStripMenuItem1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.nToolStripMenuItem1.Name = "nToolStripMenuItem1";
-            this.nToolStripMenuItem1.Size = new System.Drawing.Size(103, 22);
-            this.nToolStripMenuItem1.Text = "N+";
-            this.nToolStripMenuItem1.Click += new System.EventHandler(this.nToolStripMenuItem1_Click);
+            this.nPlusToolStripMenuItem.Checked = true;
+            this.nPlusToolStripMenuItem.CheckOnClick = true;
+            this.nPlusToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.nPlusToolStripMenuItem.Name = "nPlusToolStripMenuItem";
+            this.nPlusToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.nPlusToolStripMenuItem.Text = "N+";
+            this.nPlusToolStripMenuItem.Click += new System.EventHandler(this.nPlusToolStripMenuItem_Click);
             // 
             // rToolStripMenuItem
             // 
@@ -260,15 +260,15 @@ namespace DBAccess2
             this.rToolStripMenuItem.Text = "R";
             this.rToolStripMenuItem.Click += new System.EventHandler(this.rToolStripMenuItem_Click);
             // 
-            // rToolStripMenuItem1
+            // rPlusToolStripMenuItem
             // 
-            this.rToolStripMenuItem1.Checked = true;
-            this.rToolStripMenuItem1.CheckOnClick = true;
-            this.rToolStripMenuItem1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.rToolStripMenuItem1.Name = "rToolStripMenuItem1";
-            this.rToolStripMenuItem1.Size = new System.Drawing.Size(103, 22);
-            this.rToolStripMenuItem1.Text = "R+";
-            this.rToolStripMenuItem1.Click += new System.EventHandler(this.rToolStripMenuItem1_Click);
+            this.rPlusToolStripMenuItem.Checked = true;
+            this.rPlusToolStripMenuItem.CheckOnClick = true;
+            this.rPlusToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.rPlusToolStripMenuItem.Name = "rPlusToolStripMenuItem";
+            this.rPlusToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.rPlusToolStripMenuItem.Text = "R+";
+            this.rPlusToolStripMenuItem.Click += new System.EventHandler(this.rPlusToolStripMenuItem_Click);
             // 
             // sRToolStripMenuItem
             // 
@@ -280,15 +280,15 @@ namespace DBAccess2
             this.sRToolStripMenuItem.Text = "SR";
             this.sRToolStripMenuItem.Click += new System.EventHandler(this.sRToolStripMenuItem_Click);
             // 
-            // sRToolStripMenuItem1
+            // sRPlusToolStripMenuItem
             // 
-            this.sRToolStripMenuItem1.Checked = true;
-            this.sRToolStripMenuItem1.CheckOnClick = true;
-            this.sRToolStripMenuItem1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.sRToolStripMenuItem1.Name = "sRToolStripMenuItem1";
-            this.sRToolStripMenuItem1.Size = new System.Drawing.Size(103, 22);
-            this.sRToolStripMenuItem1.Text = "SR+";
-            this.sRToolStripMenuItem1.Click += new System.EventHandler(this.sRToolStripMenuItem1_Click);
+            this.sRPlusToolStripMenuItem.Checked = true;
+            this.sRPlusToolStripMenuItem.CheckOnClick = true;
+            this.sRPlusToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.sRPlusToolStripMenuItem.Name = "sRPlusToolStripMenuItem";
+            this.sRPlusToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.sRPlusToolStripMenuItem.Text = "SR+";
+            this.sRPlusToolStripMenuItem.Click += new System.EventHandler(this.sRPlusToolStripMenuItem_Click);
             // 
             // uRToolStripMenuItem
             // 
@@ -300,15 +300,15 @@ namespace DBAccess2
             this.uRToolStripMenuItem.Text = "UR";
             this.uRToolStripMenuItem.Click += new System.EventHandler(this.uRToolStripMenuItem_Click);
             // 
-            // uRToolStripMenuItem1
+            // uRPlusToolStripMenuItem
             // 
-            this.uRToolStripMenuItem1.Checked = true;
-            this.uRToolStripMenuItem1.CheckOnClick = true;
-            this.uRToolStripMenuItem1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.uRToolStripMenuItem1.Name = "uRToolStripMenuItem1";
-            this.uRToolStripMenuItem1.Size = new System.Drawing.Size(103, 22);
-            this.uRToolStripMenuItem1.Text = "UR+";
-            this.uRToolStripMenuItem1.Click += new System.EventHandler(this.uRToolStripMenuItem1_Click);
+            this.uRPlusToolStripMenuItem.Checked = true;
+            this.uRPlusToolStripMenuItem.CheckOnClick = true;
+            this.uRPlusToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.uRPlusToolStripMenuItem.Name = "uRPlusToolStripMenuItem";
+            this.uRPlusToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.uRPlusToolStripMenuItem.Text = "UR+";
+            this.uRPlusToolStripMenuItem.Click += new System.EventHandler(this.uRPlusToolStripMenuItem_Click);
             // 
             // 所有ToolStripMenuItem
             // 

@@ -250,11 +250,11 @@ namespace DBAccess2
             fnPerformCommand();
         }
 
-        private void nToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void nPlusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (nToolStripMenuItem1.Checked == false)
+            if (nPlusToolStripMenuItem.Checked == false)
             {
-                // The "1" suffixed items are the "+" variants and have their own slots, separate
+                // The Plus items are the "+" variants and have their own slots, separate
                 // from the plain rarity.
                 strCondition[21] = " NOT レア='N+'";
             }
@@ -282,9 +282,9 @@ namespace DBAccess2
             fnPerformCommand();
         }
 
-        private void rToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void rPlusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (rToolStripMenuItem1.Checked == false)
+            if (rPlusToolStripMenuItem.Checked == false)
             {
                 strCondition[23] = " NOT レア='R+'";
             }
@@ -312,9 +312,9 @@ namespace DBAccess2
             fnPerformCommand();
         }
 
-        private void sRToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void sRPlusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (sRToolStripMenuItem1.Checked == false)
+            if (sRPlusToolStripMenuItem.Checked == false)
             {
                 strCondition[25] = " NOT レア='SR+'";
             }
@@ -342,9 +342,9 @@ namespace DBAccess2
             fnPerformCommand();
         }
 
-        private void uRToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void uRPlusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (uRToolStripMenuItem1.Checked == false)
+            if (uRPlusToolStripMenuItem.Checked == false)
             {
                 strCondition[27] = " NOT レア='UR+'";
             }
